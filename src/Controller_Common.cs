@@ -24,13 +24,13 @@ namespace Library.Controller
         public const string strToolTip_Edit = "Sửa dữ liệu đang chọn";
         /// <summary>
         /// The "&amp;" marks the following letter as the keyboard access key, so each caption here
-        /// needs a distinct first letter.
+        /// needs a distinct marked letter.
         /// </summary>
         public const string strText_Save = "&Lưu";
         public const string strText_Refresh = "&Nạp lại";
         public const string strText_Delete = "&Xóa";
         public const string strText_Exit = "&Thoát";
-        public const string strText_Add = "&Thêm";
+        public const string strText_Add = "T&hêm";
         public const string strText_Edit = "&Sửa";
     }
 }

@@ -29,9 +29,13 @@ public class ControllerTests
     [Fact]
     public void ScreenTextsFollowTheirRules()
     {
+        var accessKeys = new System.Collections.Generic.HashSet<char>();
         foreach (var caption in new[] { Controller_Common.strText_Save, Controller_Common.strText_Refresh, Controller_Common.strText_Delete,
             Controller_Common.strText_Exit, Controller_Common.strText_Add, Controller_Common.strText_Edit })
-            Assert.StartsWith("&", caption);
+        {
+            Assert.Contains("&", caption);
+            Assert.True(accessKeys.Add(char.ToUpperInvariant(caption[caption.IndexOf('&') + 1])), caption + " repeats an access key");
+        }
         Assert.Contains("\r", Controller_Common.strLuuDuLieuBiLoi);
         Assert.DoesNotContain("\r\n", Controller_Common.strLuuDuLieuBiLoi);
     }
