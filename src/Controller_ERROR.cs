@@ -16,10 +16,10 @@ namespace Library.Controller
             if (strNguyenNhan == string.Empty) return string.Empty;
             return "\n -> NGUYÊN NHÂN: " + strNguyenNhan;
         }
-        public static string BuildStringError_ExitREF_DanhMuc(string nameKey, string value, string tableSore)
+        public static string BuildStringError_ExitREF_DanhMuc(string nameKey, string value, string tableStore)
         {
             // The table name is upper-cased in both places it appears.
-            return "Không thể xóa " + nameKey + ": " + value + "\n Vì [" + tableSore.ToUpper() + "] đã có lưu trữ " + nameKey + " này.\n -> Để xóa được thì phải xóa tất cả dữ liệu tồn tại [" + tableSore.ToUpper() + "] có " + nameKey + ": " + value;
+            return "Không thể xóa " + nameKey + ": " + value + "\n Vì [" + tableStore.ToUpper() + "] đã có lưu trữ " + nameKey + " này.\n -> Để xóa được thì phải xóa tất cả dữ liệu tồn tại [" + tableStore.ToUpper() + "] có " + nameKey + ": " + value;
         }
     }
 }
